@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public sealed class CameraFocus : MonoBehaviour {
+	Camera m_camera;
+	float m_focusDelay;
+
+	private void Update () {
+		Transform camTransform = m_camera.transform;
+		RaycastHit hit;
+		// Without a distance limit, any collider straight ahead counts as hit.
+		if (Physics.Raycast(camTransform.position, camTransform.forward, out hit)) {
+		}
+	}
+}
