@@ -31,7 +31,9 @@ public class Transform {
 }
 
 public class Camera {
+	public static Camera main = new();
 	public Transform transform = new();
+	public float focusDistance { set => Console.WriteLine($"focus {value}"); }
 }
 
 public record struct RaycastHit (float distance);
